@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -8,6 +9,7 @@ namespace TeacherInformation
 	{
 		#region private field
 		private ListBox liebiao = new ListBox { Width = 270, Height = 220 };
+		private List<string[]> xinxi;
 		#endregion
 
 		public Leader()
@@ -21,7 +23,8 @@ namespace TeacherInformation
 		private void ShuaXin()
 		{
 			liebiao.Items.Clear();
-			liebiao.Items.AddRange(ShuJu.Du(ShuJu.XinXiFile).Select(a => a[0] + "  " + a[1] + "  " + (a[14] == "1" ? "正在审核" : "审核过")).ToArray());
+			xinxi = ShuJu.Du(ShuJu.XinXiFile);
+			liebiao.Items.AddRange(xinxi.Select(a => a[0] + "  " + a[1] + "  " + (a[14] == "1" ? "正在审核" : "审核过")).ToArray());
 		}
 
 		private void ChaKan(object sender, EventArgs e)
@@ -31,7 +34,7 @@ namespace TeacherInformation
 				MessageBox.Show("请先选择一条记录");
 				return;
 			}
-			Program.txx.AllInformation(ShuJu.Du(ShuJu.XinXiFile)[liebiao.SelectedIndex]);
+			Program.txx.AllInformation(xinxi[liebiao.SelectedIndex]);
 			Program.dslookup = true;
 			User f = new User();
 			f.FormClosed += delegate { ShuaXin(); };
