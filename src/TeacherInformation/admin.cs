@@ -44,7 +44,7 @@ namespace TeacherInformation
 		private void ShanChu(object sender, EventArgs e)
 		{
 			if (liebiao.SelectedIndex >= 0)
-				ShuJu.GengXin(ShuJu.ZhangHaoFile, liebiao.Text.Split()[0], null);
+				ShuJu.GengXin(ShuJu.ZhangHaoFile, ShuJu.Du(ShuJu.ZhangHaoFile)[liebiao.SelectedIndex][0], null);
 			ShuaXin();
 		}
 	}

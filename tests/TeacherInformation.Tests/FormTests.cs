@@ -35,11 +35,11 @@ namespace TeacherInformation.Tests
 		public void AdminAddsLeaderThenDeletesIt()
 		{
 			admin a = new admin();
-			Find<TextBox>(a).Text = "ld";
+			Find<TextBox>(a).Text = "l d";
 			Find<TextBox>(a, 1).Text = "123456";
 			Find<ComboBox>(a).SelectedIndex = 1;
 			Find<Button>(a).PerformClick();
-			Assert.True(LogIn("ld").ifleader);
+			Assert.True(LogIn("l d").ifleader);
 			Find<ListBox>(a).SelectedIndex = 1;
 			Find<Button>(a, 1).PerformClick();
 			Assert.Single(File.ReadAllLines(ShuJu.ZhangHaoFile));
