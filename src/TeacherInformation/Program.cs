@@ -25,16 +25,13 @@ namespace TeacherInformation
             {
                 if (FormLogin.ifleader)
                 {
-                    Leader FormLeader = new Leader();
-                    Application.Run(FormLeader);
+                    Application.Run(new Leader());
                 }
                 else if (FormLogin.ifadmin){
-                    admin f = new admin();
-                    Application.Run(f);
+                    Application.Run(new admin());
                 }
                 else{
-                    User FormUser = new User();
-                    Application.Run(FormUser);
+                    Application.Run(new User());
                 }
 
             }
