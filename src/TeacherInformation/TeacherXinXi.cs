@@ -9,7 +9,7 @@ namespace TeacherInformation
             name = allinfor[1];
             sex = allinfor[2];
             year = allinfor[3];
-            mouth = allinfor[4];
+            month = allinfor[4];
             shenfenzheng = allinfor[5];
             zhicheng = allinfor[6];
             xueli = allinfor[7];
@@ -28,7 +28,7 @@ namespace TeacherInformation
             name = null;
             sex = null;
             year = null;
-            mouth = null;
+            month = null;
             shenfenzheng = null;
             zhicheng = null;
             xueli = null;
@@ -47,7 +47,7 @@ namespace TeacherInformation
         private string name = string.Empty;
         private string sex = string.Empty;
         private string year = string.Empty;
-        private string mouth = string.Empty;
+        private string month = string.Empty;
         private string shenfenzheng = string.Empty;
         private string zhicheng = string.Empty;
         private string xueli = string.Empty;
@@ -86,10 +86,10 @@ namespace TeacherInformation
             set{ year = value;}
         }
 
-        public string Mouth
+        public string Month
         {
-            get { return mouth; }
-            set { mouth = value; }
+            get { return month; }
+            set { month = value; }
         }
 
         public string ShenFenZheng

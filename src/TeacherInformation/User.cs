@@ -36,7 +36,7 @@ namespace TeacherInformation
 		private void XianShi()
 		{
 			TeacherXinXi t = Program.txx;
-			string[] zhi = { t.Number, t.Name, t.Sex, t.Year, t.Mouth, t.ShenFenZheng, t.ZhiCheng, t.XueLi, "", t.XueWei, t.BiYeSchool, t.SchoolAddress, t.BiYeZhuanYe, t.StudyJingLi };
+			string[] zhi = { t.Number, t.Name, t.Sex, t.Year, t.Month, t.ShenFenZheng, t.ZhiCheng, t.XueLi, "", t.XueWei, t.BiYeSchool, t.SchoolAddress, t.BiYeZhuanYe, t.StudyJingLi };
 			for (int i = 0; i < 14; i++)
 				kuang[i].Text = zhi[i];
 			((CheckBox)kuang[8]).Checked = t.ZaiDu;
