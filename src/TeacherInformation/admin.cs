@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -9,6 +10,7 @@ namespace TeacherInformation
 		#region private field
 		private ListBox liebiao = new ListBox { Dock = DockStyle.Bottom };
 		private TextBox zhanghao = new TextBox(), mima = new TextBox();
+		private List<string[]> zhanghaoliebiao;
 		private ComboBox shenfen = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
 		#endregion
 
@@ -29,7 +31,8 @@ namespace TeacherInformation
 		private void ShuaXin()
 		{
 			liebiao.Items.Clear();
-			liebiao.Items.AddRange(ShuJu.Du(ShuJu.ZhangHaoFile).Select(a => a[0] + "  " + a[2]).ToArray());
+			zhanghaoliebiao = ShuJu.Du(ShuJu.ZhangHaoFile);
+			liebiao.Items.AddRange(zhanghaoliebiao.Select(a => a[0] + "  " + a[2]).ToArray());
 		}
 
 		private void TianJia(object sender, EventArgs e)
@@ -44,7 +47,7 @@ namespace TeacherInformation
 		private void ShanChu(object sender, EventArgs e)
 		{
 			if (liebiao.SelectedIndex >= 0)
-				ShuJu.GengXin(ShuJu.ZhangHaoFile, ShuJu.Du(ShuJu.ZhangHaoFile)[liebiao.SelectedIndex][0], null);
+				ShuJu.GengXin(ShuJu.ZhangHaoFile, zhanghaoliebiao[liebiao.SelectedIndex][0], null);
 			ShuaXin();
 		}
 	}
